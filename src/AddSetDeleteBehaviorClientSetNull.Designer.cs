@@ -1,0 +1,12 @@
+using DAL.Workflow.ApplicationContext;
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
+
+namespace Migrations.Workflow.Migrations
+{
+    public partial class AddSetDeleteBehaviorClientSetNull : Migration
+    {
+    }
+}
