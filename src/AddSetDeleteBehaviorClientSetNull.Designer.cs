@@ -6,6 +6,8 @@ using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
 
 namespace Migrations.Workflow.Migrations
 {
+    [DbContext(typeof(WorkflowContext))]
+    [Migration("20230101000000_AddSetDeleteBehaviorClientSetNull")]
     public partial class AddSetDeleteBehaviorClientSetNull : Migration
     {
     }

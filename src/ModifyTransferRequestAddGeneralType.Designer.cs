@@ -8,6 +8,8 @@ using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
 
 namespace Migrations.Workflow.Migrations;
 
+[DbContext(typeof(WorkflowContext))]
+[Migration("20240101000000_ModifyTransferRequestAddGeneralType")]
 public partial class ModifyTransferRequestAddGeneralType : Migration
 {
 }

@@ -4,9 +4,16 @@ using DAL.Workflow.ApplicationContext;
 
 namespace Migrations.Workflow.Migrations
 {
-    [DbContext(typeof(WorkflowContext))]
-    [Migration("20220508123052_UpdateRequestTypeWorkedByAssignmentContract")]
     public partial class UpdateRequestTypeWorkedByAssignmentContract : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+
+        }
+
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+
+        }
     }
 }

@@ -9,5 +9,14 @@ namespace Migrations.Workflow.Migrations
 {
     public partial class addGeneralTypeToPromotion : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+
+        }
+
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+
+        }
     }
 }
