@@ -1,6 +1,4 @@
-using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
-using DAL.Workflow.ApplicationContext;
 
 namespace Migrations.Workflow.Migrations
 {
